@@ -1,0 +1,534 @@
+namespace Pinecone.Rest
+{
+    using System;
+    using System.Linq;
+    using System.Text.Json;
+    using System.Text.Json.Serialization;
+    using System.Text.Json.Serialization.Metadata;
+
+    internal sealed partial class SerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexDetails[]> IndexDetailsArray => _IndexDetailsArray ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexDetails[]>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.IndexDetails[]));
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexDetails[]> Create_IndexDetailsArray(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.IndexDetails[]>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexDetails[]> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::Pinecone.Rest.IndexDetails[]> collectionInfo = new()
+                {
+                    ObjectCreator = null,
+                    SerializeHandler = IndexDetailsArraySerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+        private void IndexDetailsArraySerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Pinecone.Rest.IndexDetails[]? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartArray();
+
+            for (int i = 0; i < value.Length; i++)
+            {
+                IndexDetailsSerializeHandler(writer, value[i]);
+            }
+
+            writer.WriteEndArray();
+        }
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] IndexDetailsPropInit(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[6];
+
+            var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.String>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexDetails),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexDetails)obj).Name,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Name",
+                JsonPropertyName = null
+            };
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info0);
+            
+            // Required = true
+            properties[0].IsRequired = true;
+            
+            var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.UInt32>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexDetails),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexDetails)obj).Dimension,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Dimension",
+                JsonPropertyName = null
+            };
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info1);
+            
+            // Required = true
+            properties[1].IsRequired = true;
+            
+            var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Pinecone.Rest.Metric>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexDetails),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexDetails)obj).Metric,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Metric",
+                JsonPropertyName = null
+            };
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.Metric>(options, info2);
+            
+            // Required = true
+            properties[2].IsRequired = true;
+            
+            var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.String>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexDetails),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexDetails)obj).Host,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Host",
+                JsonPropertyName = null
+            };
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info3);
+            
+            var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Pinecone.Rest.IndexSpec?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexDetails),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexDetails)obj).Spec,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Spec",
+                JsonPropertyName = null
+            };
+            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.IndexSpec?>(options, info4);
+            
+            // Required = true
+            properties[4].IsRequired = true;
+            
+            var info5 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Pinecone.Rest.IndexStatus?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexDetails),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexDetails)obj).Status,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Status",
+                JsonPropertyName = null
+            };
+            properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.IndexStatus?>(options, info5);
+            // Required = true
+            properties[5].IsRequired = true;
+
+            return properties;
+        }
+        private void IndexDetailsSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Pinecone.Rest.IndexDetails? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            global::System.String? __value_Name = value.Name;
+            if (__value_Name != null)
+            {
+                writer.WriteString(PropName_name, __value_Name);
+            }
+            writer.WriteNumber(PropName_dimension, value.Dimension);
+            writer.WritePropertyName(PropName_metric);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.Metric, this.Metric);
+            global::System.String? __value_Host = value.Host;
+            if (__value_Host != null)
+            {
+                writer.WriteString(PropName_host, __value_Host);
+            }
+            global::Pinecone.Rest.IndexSpec? __value_Spec = value.Spec;
+            if (__value_Spec is not null)
+            {
+                writer.WritePropertyName(PropName_spec);
+                IndexSpecSerializeHandler(writer, __value_Spec);
+            }
+            global::Pinecone.Rest.IndexStatus? __value_Status = value.Status;
+            if (__value_Status is not null)
+            {
+                writer.WritePropertyName(PropName_status);
+                IndexStatusSerializeHandler(writer, __value_Status);
+            }
+
+            writer.WriteEndObject();
+        }
+
+        private static global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[] IndexDetailsCtorParamInit() =>
+            new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[]
+            {
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Name",
+                    ParameterType = typeof(global::System.String),
+                    Position = 0,
+                },
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Dimension",
+                    ParameterType = typeof(global::System.UInt32),
+                    Position = 1,
+                },
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Metric",
+                    ParameterType = typeof(global::Pinecone.Rest.Metric),
+                    Position = 2,
+                },
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Host",
+                    ParameterType = typeof(global::System.String),
+                    Position = 3,
+                },
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Spec",
+                    ParameterType = typeof(global::Pinecone.Rest.IndexSpec),
+                    Position = 4,
+                },
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Status",
+                    ParameterType = typeof(global::Pinecone.Rest.IndexStatus),
+                    Position = 5,
+                }
+            };
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace> IndexNamespace => _IndexNamespace ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.IndexNamespace));
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace> Create_IndexNamespace(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.IndexNamespace>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Pinecone.Rest.IndexNamespace> objectInfo = new()
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Pinecone.Rest.IndexNamespace { Name = (global::System.String)args[0], VectorCount = (global::System.UInt32)args[1] },
+                    PropertyMetadataInitializer = _ => IndexNamespacePropInit(options),
+                    ConstructorParameterMetadataInitializer = IndexNamespaceCtorParamInit,
+                    SerializeHandler = IndexNamespaceSerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Pinecone.Rest.IndexNamespace>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] IndexNamespacePropInit(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[2];
+
+            var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.String>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexNamespace),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexNamespace)obj).Name,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Name",
+                JsonPropertyName = null
+            };
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info0);
+            
+            // Required = true
+            properties[0].IsRequired = true;
+            
+            var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.UInt32>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexNamespace),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexNamespace)obj).VectorCount,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "VectorCount",
+                JsonPropertyName = null
+            };
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.UInt32>(options, info1);
+            // Required = true
+            properties[1].IsRequired = true;
+
+            return properties;
+        }
+        private void IndexNamespaceSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Pinecone.Rest.IndexNamespace value)
+        {
+            writer.WriteStartObject();
+
+            {
+                var __value = value.Name;
+                if (__value != null)
+                {
+                    writer.WriteString(PropName_name, __value);
+                }
+            }
+            writer.WriteNumber(PropName_vectorCount, value.VectorCount);
+
+            writer.WriteEndObject();
+        }
+
+        private static global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[] IndexNamespaceCtorParamInit() =>
+            new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[]
+            {
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Name",
+                    ParameterType = typeof(global::System.String),
+                    Position = 0,
+                },
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "VectorCount",
+                    ParameterType = typeof(global::System.UInt32),
+                    Position = 1,
+                }
+            };
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace[]> IndexNamespaceArray => _IndexNamespaceArray ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace[]>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.IndexNamespace[]));
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace[]> Create_IndexNamespaceArray(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.IndexNamespace[]>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexNamespace[]> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::Pinecone.Rest.IndexNamespace[]> collectionInfo = new()
+                {
+                    ObjectCreator = null,
+                    SerializeHandler = IndexNamespaceArraySerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+        private void IndexNamespaceArraySerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Pinecone.Rest.IndexNamespace[]? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartArray();
+
+            for (int i = 0; i < value.Length; i++)
+            {
+                IndexNamespaceSerializeHandler(writer, value[i]);
+            }
+
+            writer.WriteEndArray();
+        }
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexSpec> IndexSpec => _IndexSpec ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexSpec>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.IndexSpec));
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexSpec> Create_IndexSpec(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.IndexSpec>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexSpec> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Pinecone.Rest.IndexSpec> objectInfo = new()
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Pinecone.Rest.IndexSpec { Serverless = (global::Pinecone.Rest.ServerlessSpec?)args[0], Pod = (global::Pinecone.Rest.PodSpec?)args[1] },
+                    PropertyMetadataInitializer = _ => IndexSpecPropInit(options),
+                    ConstructorParameterMetadataInitializer = IndexSpecCtorParamInit,
+                    SerializeHandler = IndexSpecSerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Pinecone.Rest.IndexSpec>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] IndexSpecPropInit(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[2];
+
+            var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Pinecone.Rest.ServerlessSpec?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexSpec),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexSpec)obj).Serverless,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Serverless",
+                JsonPropertyName = null
+            };
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.ServerlessSpec?>(options, info0);
+            
+            var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Pinecone.Rest.PodSpec?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.IndexSpec),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.IndexSpec)obj).Pod,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingNull,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Pod",
+                JsonPropertyName = null
+            };
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.PodSpec?>(options, info1);
+
+            return properties;
+        }
+        private void IndexSpecSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Pinecone.Rest.IndexSpec? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            global::Pinecone.Rest.ServerlessSpec? __value_Serverless = value.Serverless;
+            if (__value_Serverless is not null)
+            {
+                writer.WritePropertyName(PropName_serverless);
+                ServerlessSpecSerializeHandler(writer, __value_Serverless);
+            }
+
+            global::Pinecone.Rest.PodSpec? __value_Pod = value.Pod;
+            if (__value_Pod is not null)
+            {
+                writer.WritePropertyName(PropName_pod);
+                PodSpecSerializeHandler(writer, __value_Pod);
+            }
+
+            writer.WriteEndObject();
+        }
+
+        private static global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[] IndexSpecCtorParamInit() =>
+            new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[]
+            {
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Serverless",
+                    ParameterType = typeof(global::Pinecone.Rest.ServerlessSpec),
+                    Position = 0,
+                },
+                new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+                {
+                    Name = "Pod",
+                    ParameterType = typeof(global::Pinecone.Rest.PodSpec),
+                    Position = 1,
+                }
+            };
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexState> IndexState => _IndexState ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexState>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.IndexState));
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexState> Create_IndexState(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.IndexState>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexState> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.JsonConverter enumConverter =
+                    ExpandConverter(
+                        typeof(global::Pinecone.Rest.IndexState),
+                        new global::System.Text.Json.Serialization.JsonStringEnumConverter<global::Pinecone.Rest.IndexState>(),
+                        options,
+                        true);
+                
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<global::Pinecone.Rest.IndexState>(options, enumConverter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexStats> IndexStats => _IndexStats ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexStats>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.IndexStats));
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexStats> Create_IndexStats(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.IndexStats>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.IndexStats> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Pinecone.Rest.IndexStats> objectInfo = new()
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Pinecone.Rest.IndexStats { Namespaces = (global::Pinecone.Rest.IndexNamespace[])args[0], Dimension = (global::System.UInt32)args[1], IndexFullness = (global::System.Single)args[2], TotalVectorCount = (global::System.UInt32)args[3] },
+                    PropertyMetadataInitializer = _ => IndexStatsPropInit(options),
+                    ConstructorParameterMetadataInitializer = IndexStatsCtorParamInit,
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Pinecone.Rest.IndexStats>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    }
+}
