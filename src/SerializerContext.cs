@@ -451,6 +451,302 @@ namespace Pinecone.Rest
             return jsonTypeInfo;
         }
 
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] IndexGrpcTransportPropInit(JsonSerializerOptions options) => IndexPropInit<Pinecone.Grpc.GrpcTransport>(options);
+
+        private void IndexGrpcTransportSerializeHandler(Utf8JsonWriter writer, Pinecone.Rest.Index<Pinecone.Grpc.GrpcTransport> value) => IndexSerializeHandler(writer, value);
+
+        private static JsonParameterInfoValues[] IndexGrpcTransportCtorParamInit() => IndexCtorParamInit();
+
+        // Index<TTransport> reads and writes the same describe-index body for every transport, so
+        // its property metadata, handler and constructor parameters are shared. Transport never
+        // comes from or goes to JSON: its entry is an ignored object that needs no type info of
+        // its own, the parameter at Position 6 binds to it, and reading leaves args[6] null.
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] IndexPropInit<TTransport>(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[7];
+
+            var info0 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.Index<TTransport>),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.Index<TTransport>)obj).Name,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Name",
+                JsonPropertyName = null
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
+            properties[0].IsRequired = true;
+
+            var info1 = new JsonPropertyInfoValues<uint>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.Index<TTransport>),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.Index<TTransport>)obj).Dimension,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Dimension",
+                JsonPropertyName = null
+            };
+
+            properties[1] = JsonMetadataServices.CreatePropertyInfo<uint>(options, info1);
+            properties[1].IsRequired = true;
+
+            var info2 = new JsonPropertyInfoValues<global::Pinecone.Rest.Metric>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.Index<TTransport>),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.Index<TTransport>)obj).Metric,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Metric",
+                JsonPropertyName = null
+            };
+
+            properties[2] = JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.Metric>(options, info2);
+            properties[2].IsRequired = true;
+
+            var info3 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.Index<TTransport>),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.Index<TTransport>)obj).Host,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Host",
+                JsonPropertyName = null
+            };
+
+            properties[3] = JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
+
+            var info4 = new JsonPropertyInfoValues<global::Pinecone.Rest.IndexSpec>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.Index<TTransport>),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.Index<TTransport>)obj).Spec,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Spec",
+                JsonPropertyName = null
+            };
+
+            properties[4] = JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.IndexSpec>(options, info4);
+            properties[4].IsRequired = true;
+
+            var info5 = new JsonPropertyInfoValues<global::Pinecone.Rest.IndexStatus>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.Index<TTransport>),
+                Converter = null,
+                Getter = static obj => ((global::Pinecone.Rest.Index<TTransport>)obj).Status,
+                Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Status",
+                JsonPropertyName = null
+            };
+
+            properties[5] = JsonMetadataServices.CreatePropertyInfo<global::Pinecone.Rest.IndexStatus>(options, info5);
+            properties[5].IsRequired = true;
+
+            var info6 = new JsonPropertyInfoValues<object>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Pinecone.Rest.Index<TTransport>),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = JsonIgnoreCondition.Always,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Transport",
+                JsonPropertyName = null
+            };
+
+            properties[6] = JsonMetadataServices.CreatePropertyInfo<object>(options, info6);
+
+            return properties;
+        }
+
+        private void IndexSerializeHandler<TTransport>(Utf8JsonWriter writer, global::Pinecone.Rest.Index<TTransport> value)
+        {
+            if (value is null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            string nameValue = value.Name;
+            if (nameValue != null)
+            {
+                writer.WriteString(PropName_name, nameValue);
+            }
+
+            writer.WriteNumber(PropName_dimension, value.Dimension);
+            writer.WritePropertyName(PropName_metric);
+            JsonSerializer.Serialize(writer, value.Metric, Metric);
+
+            string hostValue = value.Host;
+            if (hostValue != null)
+            {
+                writer.WriteString(PropName_host, hostValue);
+            }
+
+            global::Pinecone.Rest.IndexSpec specValue = value.Spec;
+            if (specValue != null)
+            {
+                writer.WritePropertyName(PropName_spec);
+                IndexSpecSerializeHandler(writer, specValue);
+            }
+
+            global::Pinecone.Rest.IndexStatus statusValue = value.Status;
+            if (statusValue != null)
+            {
+                writer.WritePropertyName(PropName_status);
+                IndexStatusSerializeHandler(writer, statusValue);
+            }
+
+            writer.WriteEndObject();
+        }
+
+        private static JsonParameterInfoValues[] IndexCtorParamInit() => new JsonParameterInfoValues[]
+        {
+            new()
+            {
+                Name = "Name",
+                ParameterType = typeof(string),
+                Position = 0
+            },
+            new()
+            {
+                Name = "Dimension",
+                ParameterType = typeof(uint),
+                Position = 1
+            },
+            new()
+            {
+                Name = "Metric",
+                ParameterType = typeof(global::Pinecone.Rest.Metric),
+                Position = 2
+            },
+            new()
+            {
+                Name = "Host",
+                ParameterType = typeof(string),
+                Position = 3
+            },
+            new()
+            {
+                Name = "Spec",
+                ParameterType = typeof(global::Pinecone.Rest.IndexSpec),
+                Position = 4
+            },
+            new()
+            {
+                Name = "Status",
+                ParameterType = typeof(global::Pinecone.Rest.IndexStatus),
+                Position = 5
+            },
+            new()
+            {
+                Name = "Transport",
+                ParameterType = typeof(object),
+                Position = 6
+            }
+        };
+
+        public JsonTypeInfo<Index<Pinecone.Rest.RestTransport>> IndexRestTransport
+        {
+            get => _IndexRestTransport ??= (JsonTypeInfo<Index<Pinecone.Rest.RestTransport>>)Options.GetTypeInfo(typeof(Pinecone.Rest.Index<Pinecone.Rest.RestTransport>));
+        }
+
+        private JsonTypeInfo<Index<Pinecone.Rest.RestTransport>> Create_IndexRestTransport(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Pinecone.Rest.Index<Pinecone.Rest.RestTransport>>(options, out JsonTypeInfo<Pinecone.Rest.Index<Pinecone.Rest.RestTransport>> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<Pinecone.Rest.Index<Pinecone.Rest.RestTransport>> objectInfo = new JsonObjectInfoValues<Pinecone.Rest.Index<Pinecone.Rest.RestTransport>>
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new Pinecone.Rest.Index<Pinecone.Rest.RestTransport>(){ Name = (string)args[0], Dimension = (uint)args[1], Metric = (Metric)args[2], Host = (string)args[3], Spec = (IndexSpec)args[4], Status = (IndexStatus)args[5], Transport = (Pinecone.Rest.RestTransport)args[6] },
+                    PropertyMetadataInitializer = _ => IndexPropInit<Pinecone.Rest.RestTransport>(options),
+                    ConstructorParameterMetadataInitializer = IndexCtorParamInit,
+                    SerializeHandler = IndexSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Pinecone.Rest.Index<Pinecone.Rest.RestTransport>>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        public JsonTypeInfo<IndexDetails> IndexDetails
+        {
+            get => _IndexDetails ??= (JsonTypeInfo<IndexDetails>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.IndexDetails));
+        }
+
+        private JsonTypeInfo<IndexDetails> Create_IndexDetails(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.IndexDetails>(options, out JsonTypeInfo<global::Pinecone.Rest.IndexDetails> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<global::Pinecone.Rest.IndexDetails> objectInfo = new JsonObjectInfoValues<global::Pinecone.Rest.IndexDetails>
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new global::Pinecone.Rest.IndexDetails(){ Name = (string)args[0], Dimension = (uint)args[1], Metric = (global::Pinecone.Rest.Metric)args[2], Host = (string)args[3], Spec = (global::Pinecone.Rest.IndexSpec)args[4], Status = (global::Pinecone.Rest.IndexStatus)args[5] },
+                    PropertyMetadataInitializer = _ => IndexDetailsPropInit(options),
+                    ConstructorParameterMetadataInitializer = IndexDetailsCtorParamInit,
+                    SerializeHandler = IndexDetailsSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::Pinecone.Rest.IndexDetails>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
         private JsonTypeInfo<Index<Pinecone.Rest.RestTransport>> _IndexRestTransport;
         private JsonTypeInfo<IndexDetails> _IndexDetails;
         private JsonTypeInfo<IndexDetails[]> _IndexDetailsArray;
@@ -495,6 +791,321 @@ namespace Pinecone.Rest
         private JsonTypeInfo<uint> _UInt32;
         private JsonTypeInfo<uint?> _NullableUInt32;
         private JsonTypeInfo<uint[]> _UInt32Array;
+
+        private static readonly JsonSerializerOptions s_defaultOptions = new()
+        {
+            DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
+            PropertyNamingPolicy = JsonNamingPolicy.CamelCase
+        };
+
+        /// <summary>
+        /// The context bound to a copy of the options its JsonSourceGenerationOptions attribute names.
+        /// </summary>
+        public static SerializerContext Default { get; } = new SerializerContext(new JsonSerializerOptions(s_defaultOptions));
+
+        protected override JsonSerializerOptions GeneratedSerializerOptions { get; } = s_defaultOptions;
+
+        public SerializerContext() : base(null)
+        {
+        }
+
+        public SerializerContext(JsonSerializerOptions options) : base(options)
+        {
+        }
+
+        public override JsonTypeInfo GetTypeInfo(Type type)
+        {
+            Options.TryGetTypeInfo(type, out JsonTypeInfo typeInfo);
+            return typeInfo;
+        }
+
+        JsonTypeInfo IJsonTypeInfoResolver.GetTypeInfo(Type type, JsonSerializerOptions options)
+        {
+            if (type == typeof(bool))
+            {
+                return Create_Boolean(options);
+            }
+            if (type == typeof(double))
+            {
+                return Create_Double(options);
+            }
+            if (type == typeof(float))
+            {
+                return Create_Single(options);
+            }
+            if (type == typeof(float[]))
+            {
+                return Create_SingleArray(options);
+            }
+            if (type == typeof(CollectionDetails))
+            {
+                return Create_CollectionDetails(options);
+            }
+            if (type == typeof(CollectionDetails[]))
+            {
+                return Create_CollectionDetailsArray(options);
+            }
+            if (type == typeof(CollectionStatus))
+            {
+                return Create_CollectionStatus(options);
+            }
+            if (type == typeof(global::Pinecone.Rest.Index<global::Pinecone.Grpc.GrpcTransport>))
+            {
+                return Create_IndexGrpcTransport(options);
+            }
+            if (type == typeof(global::Pinecone.Rest.Index<global::Pinecone.Rest.RestTransport>))
+            {
+                return Create_IndexRestTransport(options);
+            }
+            if (type == typeof(IndexDetails))
+            {
+                return Create_IndexDetails(options);
+            }
+            if (type == typeof(IndexDetails[]))
+            {
+                return Create_IndexDetailsArray(options);
+            }
+            if (type == typeof(IndexNamespace))
+            {
+                return Create_IndexNamespace(options);
+            }
+            if (type == typeof(IndexNamespace[]))
+            {
+                return Create_IndexNamespaceArray(options);
+            }
+            if (type == typeof(IndexSpec))
+            {
+                return Create_IndexSpec(options);
+            }
+            if (type == typeof(IndexState))
+            {
+                return Create_IndexState(options);
+            }
+            if (type == typeof(IndexStats))
+            {
+                return Create_IndexStats(options);
+            }
+            if (type == typeof(IndexStatus))
+            {
+                return Create_IndexStatus(options);
+            }
+            if (type == typeof(ListCollectionsResult))
+            {
+                return Create_ListCollectionsResult(options);
+            }
+            if (type == typeof(MetadataMap))
+            {
+                return Create_MetadataMap(options);
+            }
+            if (type == typeof(MetadataValue))
+            {
+                return Create_MetadataValue(options);
+            }
+            if (type == typeof(MetadataValue[]))
+            {
+                return Create_MetadataValueArray(options);
+            }
+            if (type == typeof(Metric))
+            {
+                return Create_Metric(options);
+            }
+            if (type == typeof(PodSpec))
+            {
+                return Create_PodSpec(options);
+            }
+            if (type == typeof(ConfigureIndexRequest))
+            {
+                return Create_ConfigureIndexRequest(options);
+            }
+            if (type == typeof(CreateCollectionRequest))
+            {
+                return Create_CreateCollectionRequest(options);
+            }
+            if (type == typeof(CreateIndexRequest))
+            {
+                return Create_CreateIndexRequest(options);
+            }
+            if (type == typeof(DeleteRequest))
+            {
+                return Create_DeleteRequest(options);
+            }
+            if (type == typeof(DescribeStatsRequest))
+            {
+                return Create_DescribeStatsRequest(options);
+            }
+            if (type == typeof(FetchResponse))
+            {
+                return Create_FetchResponse(options);
+            }
+            if (type == typeof(ListIndexesResult))
+            {
+                return Create_ListIndexesResult(options);
+            }
+            if (type == typeof(QueryRequest))
+            {
+                return Create_QueryRequest(options);
+            }
+            if (type == typeof(QueryResponse))
+            {
+                return Create_QueryResponse(options);
+            }
+            if (type == typeof(UpdateRequest))
+            {
+                return Create_UpdateRequest(options);
+            }
+            if (type == typeof(UpsertRequest))
+            {
+                return Create_UpsertRequest(options);
+            }
+            if (type == typeof(UpsertResponse))
+            {
+                return Create_UpsertResponse(options);
+            }
+            if (type == typeof(ScoredVector))
+            {
+                return Create_ScoredVector(options);
+            }
+            if (type == typeof(ScoredVector[]))
+            {
+                return Create_ScoredVectorArray(options);
+            }
+            if (type == typeof(ServerlessSpec))
+            {
+                return Create_ServerlessSpec(options);
+            }
+            if (type == typeof(SparseVector))
+            {
+                return Create_SparseVector(options);
+            }
+            if (type == typeof(SparseVector?))
+            {
+                return Create_NullableSparseVector(options);
+            }
+            if (type == typeof(Vector))
+            {
+                return Create_Vector(options);
+            }
+            if (type == typeof(Dictionary<string, Vector>))
+            {
+                return Create_DictionaryStringVector(options);
+            }
+            if (type == typeof(IEnumerable<Vector>))
+            {
+                return Create_IEnumerableVector(options);
+            }
+            if (type == typeof(int))
+            {
+                return Create_Int32(options);
+            }
+            if (type == typeof(int?))
+            {
+                return Create_NullableInt32(options);
+            }
+            if (type == typeof(long))
+            {
+                return Create_Int64(options);
+            }
+            if (type == typeof(long?))
+            {
+                return Create_NullableInt64(options);
+            }
+            if (type == typeof(string))
+            {
+                return Create_String(options);
+            }
+            if (type == typeof(string[]))
+            {
+                return Create_StringArray(options);
+            }
+            if (type == typeof(uint))
+            {
+                return Create_UInt32(options);
+            }
+            if (type == typeof(uint?))
+            {
+                return Create_NullableUInt32(options);
+            }
+            if (type == typeof(uint[]))
+            {
+                return Create_UInt32Array(options);
+            }
+            return null;
+        }
+
+        // A converter that the options carry for the type takes the place of the metadata below it.
+        private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
+        {
+            foreach (JsonConverter converter in options.Converters)
+            {
+                if (converter?.CanConvert(typeof(TJsonMetadataType)) == true)
+                {
+                    jsonTypeInfo = JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, ExpandConverter(typeof(TJsonMetadataType), converter, options, false));
+                    return true;
+                }
+            }
+
+            jsonTypeInfo = null;
+            return false;
+        }
+
+        private static JsonConverter ExpandConverter(Type type, JsonConverter converter, JsonSerializerOptions options, bool validateCanConvert = true)
+        {
+            if (validateCanConvert && !converter.CanConvert(type))
+            {
+                throw new InvalidOperationException($"The converter '{converter.GetType()}' cannot convert '{type}'.");
+            }
+
+            if (converter is JsonConverterFactory factory)
+            {
+                converter = factory.CreateConverter(type, options);
+                if (converter is null or JsonConverterFactory)
+                {
+                    throw new InvalidOperationException($"The converter factory '{factory.GetType()}' made no converter for '{type}'.");
+                }
+            }
+
+            return converter;
+        }
+
+        private static readonly JsonEncodedText PropName_name = JsonEncodedText.Encode("name");
+        private static readonly JsonEncodedText PropName_size = JsonEncodedText.Encode("size");
+        private static readonly JsonEncodedText PropName_status = JsonEncodedText.Encode("status");
+        private static readonly JsonEncodedText PropName_dimension = JsonEncodedText.Encode("dimension");
+        private static readonly JsonEncodedText PropName_vector_count = JsonEncodedText.Encode("vector_count");
+        private static readonly JsonEncodedText PropName_environment = JsonEncodedText.Encode("environment");
+        private static readonly JsonEncodedText PropName_metric = JsonEncodedText.Encode("metric");
+        private static readonly JsonEncodedText PropName_host = JsonEncodedText.Encode("host");
+        private static readonly JsonEncodedText PropName_spec = JsonEncodedText.Encode("spec");
+        private static readonly JsonEncodedText PropName_serverless = JsonEncodedText.Encode("serverless");
+        private static readonly JsonEncodedText PropName_pod = JsonEncodedText.Encode("pod");
+        private static readonly JsonEncodedText PropName_ready = JsonEncodedText.Encode("ready");
+        private static readonly JsonEncodedText PropName_state = JsonEncodedText.Encode("state");
+        private static readonly JsonEncodedText PropName_cloud = JsonEncodedText.Encode("cloud");
+        private static readonly JsonEncodedText PropName_region = JsonEncodedText.Encode("region");
+        private static readonly JsonEncodedText PropName_pod_type = JsonEncodedText.Encode("pod_type");
+        private static readonly JsonEncodedText PropName_pods = JsonEncodedText.Encode("pods");
+        private static readonly JsonEncodedText PropName_replicas = JsonEncodedText.Encode("replicas");
+        private static readonly JsonEncodedText PropName_shards = JsonEncodedText.Encode("shards");
+        private static readonly JsonEncodedText PropName_indexes = JsonEncodedText.Encode("indexes");
+        private static readonly JsonEncodedText PropName_ids = JsonEncodedText.Encode("ids");
+        private static readonly JsonEncodedText PropName_deleteAll = JsonEncodedText.Encode("deleteAll");
+        private static readonly JsonEncodedText PropName_filter = JsonEncodedText.Encode("filter");
+        private static readonly JsonEncodedText PropName_namespace = JsonEncodedText.Encode("namespace");
+        private static readonly JsonEncodedText PropName_vectors = JsonEncodedText.Encode("vectors");
+        private static readonly JsonEncodedText PropName_vectorCount = JsonEncodedText.Encode("vectorCount");
+        private static readonly JsonEncodedText PropName_id = JsonEncodedText.Encode("id");
+        private static readonly JsonEncodedText PropName_vector = JsonEncodedText.Encode("vector");
+        private static readonly JsonEncodedText PropName_sparseVector = JsonEncodedText.Encode("sparseVector");
+        private static readonly JsonEncodedText PropName_topK = JsonEncodedText.Encode("topK");
+        private static readonly JsonEncodedText PropName_includeValues = JsonEncodedText.Encode("includeValues");
+        private static readonly JsonEncodedText PropName_includeMetadata = JsonEncodedText.Encode("includeMetadata");
+        private static readonly JsonEncodedText PropName_matches = JsonEncodedText.Encode("matches");
+        private static readonly JsonEncodedText PropName_setMetadata = JsonEncodedText.Encode("setMetadata");
+        private static readonly JsonEncodedText PropName_values = JsonEncodedText.Encode("values");
+        private static readonly JsonEncodedText PropName_sparseValues = JsonEncodedText.Encode("sparseValues");
+        private static readonly JsonEncodedText PropName_metadata = JsonEncodedText.Encode("metadata");
+        private static readonly JsonEncodedText PropName_upsertedCount = JsonEncodedText.Encode("upsertedCount");
+        private static readonly JsonEncodedText PropName_score = JsonEncodedText.Encode("score");
     }
 }
 #pragma warning restore CS0618
