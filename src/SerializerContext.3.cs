@@ -827,79 +827,11 @@ internal sealed partial class SerializerContext : JsonSerializerContext, IJsonTy
 		return jsonTypeInfo;
 	}
 
-	private static JsonPropertyInfo[] VectorPropInit(JsonSerializerOptions options)
-	{
-		JsonPropertyInfo[] properties =
-		[
-			JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<string>
-			{
-				IsProperty = true,
-				IsPublic = true,
-				IsVirtual = false,
-				DeclaringType = typeof(Vector),
-				Converter = null,
-				Getter = (obj) => ((Vector)obj).Id,
-				Setter = (obj, value) => throw new InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
-				IgnoreCondition = null,
-				HasJsonInclude = false,
-				IsExtensionData = false,
-				NumberHandling = null,
-				PropertyName = "Id",
-				JsonPropertyName = null
-			}),
-			JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<float[]>
-			{
-				IsProperty = true,
-				IsPublic = true,
-				IsVirtual = false,
-				DeclaringType = typeof(Vector),
-				Converter = null,
-				Getter = (obj) => ((Vector)obj).Values,
-				Setter = (obj, value) => throw new InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
-				IgnoreCondition = null,
-				HasJsonInclude = false,
-				IsExtensionData = false,
-				NumberHandling = null,
-				PropertyName = "Values",
-				JsonPropertyName = null
-			}),
-			JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<SparseVector?>
-			{
-				IsProperty = true,
-				IsPublic = true,
-				IsVirtual = false,
-				DeclaringType = typeof(Vector),
-				Converter = null,
-				Getter = (obj) => ((Vector)obj).SparseValues,
-				Setter = (obj, value) => throw new InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
-				IgnoreCondition = null,
-				HasJsonInclude = false,
-				IsExtensionData = false,
-				NumberHandling = null,
-				PropertyName = "SparseValues",
-				JsonPropertyName = null
-			}),
-			JsonMetadataServices.CreatePropertyInfo(options, new JsonPropertyInfoValues<MetadataMap>
-			{
-				IsProperty = true,
-				IsPublic = true,
-				IsVirtual = false,
-				DeclaringType = typeof(Vector),
-				Converter = null,
-				Getter = (obj) => ((Vector)obj).Metadata,
-				Setter = (obj, value) => throw new InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
-				IgnoreCondition = null,
-				HasJsonInclude = false,
-				IsExtensionData = false,
-				NumberHandling = null,
-				PropertyName = "Metadata",
-				JsonPropertyName = null
-			})
-		];
-		properties[0].IsRequired = true;
-		properties[1].IsRequired = true;
-		return properties;
-	}
+	/// <summary>
+	/// The last four entries of UpdateRequestPropInit are declared on Vector, with Id and Values
+	/// required, so they serve as Vector's own.
+	/// </summary>
+	private static JsonPropertyInfo[] VectorPropInit(JsonSerializerOptions options) => UpdateRequestPropInit(options)[2..];
 
 	private void VectorSerializeHandler(Utf8JsonWriter writer, Vector? value)
 	{
