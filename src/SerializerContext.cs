@@ -1037,7 +1037,7 @@ namespace Pinecone.Rest
         {
             foreach (JsonConverter converter in options.Converters)
             {
-                if (converter?.CanConvert(typeof(TJsonMetadataType)) == true)
+                if (converter.CanConvert(typeof(TJsonMetadataType)))
                 {
                     jsonTypeInfo = JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, ExpandConverter(typeof(TJsonMetadataType), converter, options, false));
                     return true;
