@@ -572,21 +572,7 @@ internal sealed partial class SerializerContext : JsonSerializerContext, IJsonTy
 		}
 	}
 
-	private JsonTypeInfo<ScoredVector[]> Create_ScoredVectorArray(JsonSerializerOptions options)
-	{
-		if (!TryGetTypeInfoForRuntimeCustomConverter<ScoredVector[]>(options, out JsonTypeInfo<ScoredVector[]> jsonTypeInfo))
-		{
-			JsonCollectionInfoValues<ScoredVector[]> collectionInfo = new()
-			{
-				ObjectCreator = null,
-				SerializeHandler = ScoredVectorArraySerializeHandler
-			};
-			jsonTypeInfo = JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
-			jsonTypeInfo.NumberHandling = null;
-		}
-		jsonTypeInfo.OriginatingResolver = this;
-		return jsonTypeInfo;
-	}
+	private JsonTypeInfo<ScoredVector[]> Create_ScoredVectorArray(JsonSerializerOptions options) => CreateArrayTypeInfo<ScoredVector>(options, ScoredVectorArraySerializeHandler);
 
 	private void ScoredVectorArraySerializeHandler(Utf8JsonWriter writer, ScoredVector[]? value)
 	{
@@ -1015,21 +1001,7 @@ internal sealed partial class SerializerContext : JsonSerializerContext, IJsonTy
 		}
 	}
 
-	private JsonTypeInfo<string[]> Create_StringArray(JsonSerializerOptions options)
-	{
-		if (!TryGetTypeInfoForRuntimeCustomConverter<string[]>(options, out JsonTypeInfo<string[]> jsonTypeInfo))
-		{
-			JsonCollectionInfoValues<string[]> collectionInfo = new()
-			{
-				ObjectCreator = null,
-				SerializeHandler = StringArraySerializeHandler
-			};
-			jsonTypeInfo = JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
-			jsonTypeInfo.NumberHandling = null;
-		}
-		jsonTypeInfo.OriginatingResolver = this;
-		return jsonTypeInfo;
-	}
+	private JsonTypeInfo<string[]> Create_StringArray(JsonSerializerOptions options) => CreateArrayTypeInfo<string>(options, StringArraySerializeHandler);
 
 	private void StringArraySerializeHandler(Utf8JsonWriter writer, string[]? value)
 	{
@@ -1074,21 +1046,7 @@ internal sealed partial class SerializerContext : JsonSerializerContext, IJsonTy
 		}
 	}
 
-	private JsonTypeInfo<uint[]> Create_UInt32Array(JsonSerializerOptions options)
-	{
-		if (!TryGetTypeInfoForRuntimeCustomConverter<uint[]>(options, out JsonTypeInfo<uint[]> jsonTypeInfo))
-		{
-			JsonCollectionInfoValues<uint[]> collectionInfo = new()
-			{
-				ObjectCreator = null,
-				SerializeHandler = null
-			};
-			jsonTypeInfo = JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
-			jsonTypeInfo.NumberHandling = null;
-		}
-		jsonTypeInfo.OriginatingResolver = this;
-		return jsonTypeInfo;
-	}
+	private JsonTypeInfo<uint[]> Create_UInt32Array(JsonSerializerOptions options) => CreateArrayTypeInfo<uint>(options, null);
 
 	/// <summary>
 	/// Builds the type info of a type that a single converter reads and writes, unless the options
@@ -1099,6 +1057,26 @@ internal sealed partial class SerializerContext : JsonSerializerContext, IJsonTy
 		if (!TryGetTypeInfoForRuntimeCustomConverter<T>(options, out JsonTypeInfo<T> jsonTypeInfo))
 		{
 			jsonTypeInfo = JsonMetadataServices.CreateValueInfo<T>(options, converter);
+		}
+		jsonTypeInfo.OriginatingResolver = this;
+		return jsonTypeInfo;
+	}
+
+	/// <summary>
+	/// Builds the type info of an array, written by the given handler where there is one, unless
+	/// the options carry a converter of their own for it.
+	/// </summary>
+	private JsonTypeInfo<TElement[]> CreateArrayTypeInfo<TElement>(JsonSerializerOptions options, Action<Utf8JsonWriter, TElement[]> serializeHandler)
+	{
+		if (!TryGetTypeInfoForRuntimeCustomConverter<TElement[]>(options, out JsonTypeInfo<TElement[]> jsonTypeInfo))
+		{
+			JsonCollectionInfoValues<TElement[]> collectionInfo = new()
+			{
+				ObjectCreator = null,
+				SerializeHandler = serializeHandler
+			};
+			jsonTypeInfo = JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
+			jsonTypeInfo.NumberHandling = null;
 		}
 		jsonTypeInfo.OriginatingResolver = this;
 		return jsonTypeInfo;

@@ -850,22 +850,7 @@ namespace Pinecone.Rest
 
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.MetadataValue[]> MetadataValueArray => _MetadataValueArray ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.MetadataValue[]>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.MetadataValue[]));
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.MetadataValue[]> Create_MetadataValueArray(global::System.Text.Json.JsonSerializerOptions options)
-        {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Pinecone.Rest.MetadataValue[]>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.MetadataValue[]> jsonTypeInfo))
-            {
-                global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::Pinecone.Rest.MetadataValue[]> collectionInfo = new()
-                {
-                    ObjectCreator = null,
-                    SerializeHandler = null
-                };
-
-                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateArrayInfo(options, collectionInfo);
-                jsonTypeInfo.NumberHandling = null;
-            }
-            jsonTypeInfo.OriginatingResolver = this;
-            return jsonTypeInfo;
-        }
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.MetadataValue[]> Create_MetadataValueArray(global::System.Text.Json.JsonSerializerOptions options) => CreateArrayTypeInfo<global::Pinecone.Rest.MetadataValue>(options, null);
 
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.Metric> Metric => _Metric ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Pinecone.Rest.Metric>)Options.GetTypeInfo(typeof(global::Pinecone.Rest.Metric));
 
