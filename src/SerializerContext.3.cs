@@ -276,11 +276,15 @@ internal sealed partial class SerializerContext : JsonSerializerContext, IJsonTy
 	}
 
 	/// <summary>
-	/// The value is dereferenced without a null check, so this handler only works with a non-null
-	/// request.
+	/// A null request is written as the JSON literal null.
 	/// </summary>
 	private void UpsertRequestSerializeHandler(Utf8JsonWriter writer, UpsertRequest? value)
 	{
+		if (value == null)
+		{
+			writer.WriteNullValue();
+			return;
+		}
 		writer.WriteStartObject();
 		IEnumerable<Vector>? vectors = value.Vectors;
 		if (vectors != null)

@@ -16,6 +16,7 @@ public class VectorDataTests
         Assert.Equal(
             """{"vectors":[{"id":"a","values":[0.1,0.2]},{"id":"b","values":[0.3,0.4],"sparseValues":{"indices":[1,7],"values":[0.5,0.25]},"metadata":{"genre":"drama"}}],"namespace":"ns"}""",
             Payload.Write(c => c.UpsertRequest, new UpsertRequest { Vectors = vectors, Namespace = "ns" }));
+        Assert.Equal("null", Payload.Write(c => c.UpsertRequest, null!));
         Assert.Equal(2u, Payload.Read(c => c.UpsertResponse, """{"upsertedCount":2}""").UpsertedCount);
     }
 
